@@ -18,7 +18,7 @@ namespace WPFWindows.Properties
     public sealed class Settings : System.Configuration.ApplicationSettingsBase
     {
         
-        private static @Settings defaultInstance;
+        private static @Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
         
         public static Settings Default
         {

@@ -11,7 +11,7 @@ namespace WPFWindow3.Properties {
     [global::MicroFocus.COBOL.Info.SettingsAttribute(0, 4, 1970042216)]
     public sealed class Settings : global::System.Configuration.ApplicationSettingsBase {
         
-        private static Settings defaultInstance;
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
         
         /// <summary>
         /// The runtime must register the type before Default or any other member is used.
