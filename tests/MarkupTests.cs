@@ -18,7 +18,7 @@ namespace WPFWindows.Tests {
         [InlineData("WPFWindows", "Win01", "button1 Click=button1_Click", "button2 Click=button2_Click", "button3 Click=button3_Click", "textBox1")]
         [InlineData("WPFWindow3", "Closing=Window_Closing", "button1 Click=button1_Click", "textBox1")]
         public void MarkupMatchesTheKeptConnect(string window, params string[] connections) {
-            XDocument markup = XDocument.Load(Path.Combine("markup", window, "Window1.xaml"));
+            XDocument markup = XDocument.Load(Path.Combine(System.AppContext.BaseDirectory, "markup", window, "Window1.xaml"));
             string[] found = markup.Root.DescendantsAndSelf().Select(Describe).Where(d => d.Length > 0).ToArray();
             Assert.Equal(connections, found);
         }
