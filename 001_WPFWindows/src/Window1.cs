@@ -68,7 +68,7 @@ namespace WPFWindows
         [DebugNameIDAttribute("00002C39")]
         public virtual void Window_Closed2(System.Object sender, System.EventArgs e)
         {
-            Ergebnistext = Windows2.UebergabeAusWin2;
+            Ergebnistext = ((WPFWindow2.Window1)sender).UebergabeAusWin2;
             textBox1.Text = Ergebnistext;
         }
         
