@@ -18,7 +18,7 @@ namespace WPFWindows.Properties
     public sealed class Settings : System.Configuration.ApplicationSettingsBase
     {
         
-        private static @Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        private static @Settings defaultInstance;
         
         public static Settings Default
         {
@@ -37,6 +37,7 @@ namespace WPFWindows.Properties
         static Settings()
         {
             MicroFocus.COBOL.Program.Control.Init(typeof(WPFWindows.Properties.Settings).TypeHandle);
+            defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
         }
     }
 }

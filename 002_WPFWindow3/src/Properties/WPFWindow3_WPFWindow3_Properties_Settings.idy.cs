@@ -11,13 +11,14 @@ namespace WPFWindow3.Properties {
     [global::MicroFocus.COBOL.Info.SettingsAttribute(0, 4, 1970042216)]
     public sealed class Settings : global::System.Configuration.ApplicationSettingsBase {
         
-        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        private static Settings defaultInstance;
         
         /// <summary>
         /// The runtime must register the type before Default or any other member is used.
         /// </summary>
         static Settings() {
             global::MicroFocus.COBOL.Program.Control.Init(typeof(Settings).TypeHandle);
+            defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
         }
         
         /// <summary>
