@@ -21,7 +21,7 @@ namespace WPFWindows
         protected override void OnExit(System.Windows.ExitEventArgs e)
         {
             base.OnExit(e);
-            MicroFocus.COBOL.Program.Control.StopRun((Int32) 0, (MicroFocus.COBOL.Program.IObjectControl)null);
+            MicroFocus.COBOL.Program.Control.StopRun(0, (MicroFocus.COBOL.Program.IObjectControl)null);
         }
         
         [SpecialName]

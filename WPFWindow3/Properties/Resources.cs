@@ -50,8 +50,7 @@ namespace WPFWindow3.Properties {
                 if (object.ReferenceEquals(resourceMan, null)) {
                     // The base name must match the name of the embedded .resources file, or
                     // lookups will fail to find resources at runtime.
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WPFWindow3.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("WPFWindow3.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }

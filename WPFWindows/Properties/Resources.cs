@@ -34,8 +34,7 @@ namespace WPFWindows.Properties
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WPFWindows.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("WPFWindows.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }

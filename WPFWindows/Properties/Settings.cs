@@ -18,7 +18,7 @@ namespace WPFWindows.Properties
     public sealed class Settings : System.Configuration.ApplicationSettingsBase
     {
         
-        private static @Settings defaultInstance;
+        private static Settings defaultInstance;
         
         public static Settings Default
         {
