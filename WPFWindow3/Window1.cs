@@ -1,7 +1,4 @@
 namespace WPFWindow3 {
-    using MicroFocus.COBOL;
-    using MicroFocus.COBOL.Attributes;
-    using MicroFocus.COBOL.IO;
     using System.Diagnostics.CodeAnalysis;
     using System.Windows.Controls;
     using MicroFocus.COBOL.Info;

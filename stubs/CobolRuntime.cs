@@ -62,18 +62,3 @@ namespace MicroFocus.COBOL.Program
         }
     }
 }
-
-// The program's files import these two namespaces without using a type from them.
-namespace MicroFocus.COBOL.Attributes
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
-namespace MicroFocus.COBOL.IO
-{
-    internal static class NamespaceMarker
-    {
-    }
-}

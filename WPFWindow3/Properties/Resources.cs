@@ -1,7 +1,4 @@
 namespace WPFWindow3.Properties {
-    using MicroFocus.COBOL;
-    using MicroFocus.COBOL.Attributes;
-    using MicroFocus.COBOL.IO;
     
     
     /// <summary>

@@ -1,7 +1,4 @@
 namespace WPFWindow3.Properties {
-    using MicroFocus.COBOL;
-    using MicroFocus.COBOL.Attributes;
-    using MicroFocus.COBOL.IO;
     
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "8.0" +
