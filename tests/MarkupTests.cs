@@ -12,12 +12,12 @@ namespace WPFWindows.Tests {
         // The event attributes that these windows' markup hooks to a handler.
         private static readonly string[] Events = { "Click", "Closing" };
         
-        // The kept Connect of each window numbers its named or event-bearing elements 1, 2, 3...
+        // The Connect in each window's code numbers its named or event-bearing elements 1, 2, 3...
         // in the markup's document order; an element out of place leaves a button unwired.
         [Theory]
         [InlineData("WPFWindows", "Win01", "button1 Click=button1_Click", "button2 Click=button2_Click", "button3 Click=button3_Click", "textBox1")]
         [InlineData("WPFWindow3", "Closing=Window_Closing", "button1 Click=button1_Click", "textBox1")]
-        public void MarkupMatchesTheKeptConnect(string window, params string[] connections) {
+        public void MarkupMatchesTheConnectIds(string window, params string[] connections) {
             XDocument markup = XDocument.Load(Path.Combine(System.AppContext.BaseDirectory, "markup", window, "Window1.xaml"));
             string[] found = markup.Root.DescendantsAndSelf().Select(Describe).Where(d => d.Length > 0).ToArray();
             Assert.Equal(connections, found);
